@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public  override VendTable VendTable()
+        public  VendTable VendTable()
         {
             if (CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList.Count <= 0)
             {
