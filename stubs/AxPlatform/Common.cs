@@ -78,7 +78,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return record;
         }
 
-        public object GetDebuggerDisplay(string field) => Field(PredefinedFunctions.Fieldname2id(__tablehandle(), field));
+        public object GetDebuggerDisplay(string field) => Get(field);
 
         public void SetNullableFieldValue(string field, object value) => Set(value, field);
 

@@ -116,6 +116,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             List<string> columns = new List<string>();
             foreach (XElement field in view.Element("Fields").Elements())
             {
+                string fieldName = (string)field.Element("Name");
                 string method = (string)field.Element("ViewMethod");
                 string expression;
                 Type type;
@@ -133,8 +134,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     expression = aggregation == null ? expression : $"{aggregation.ToUpperInvariant()}({expression})";
                     type = dataSource.Table.FieldType(PredefinedFunctions.Fieldname2id(dataSource.Table.Id, dataField));
                 }
-                def.Add((string)field.Element("Name"), type);
-                columns.Add($"{expression} AS {((string)field.Element("Name")).ToUpperInvariant()}");
+                def.Add(fieldName, type);
+                columns.Add($"{expression} AS {fieldName.ToUpperInvariant()}");
             }
             def.Add("DataAreaId", typeof(string));
             def.Add("Partition", typeof(long));
