@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                               setColumns();
 
                               var transactions = CALRORIOTransactions.Find(vendTable.AccountNum);
-                              sb.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode, this.ColABN, this.ColSupplierName, this.ColEmailAddress, this.ColPhoneNumber, this.ColBankAccountName, this.ColBankAccountNumber, this.ColBSB, this.ColEntity, this.ColIBAN, this.ColSWIFT, vendBankAccount.RecId, transactions.TransDate, transactions.AmountField));
+                              sb.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode.Replace(@"""", @""""""), this.ColABN.Replace(@"""", @""""""), this.ColSupplierName.Replace(@"""", @""""""), this.ColEmailAddress.Replace(@"""", @""""""), this.ColPhoneNumber.Replace(@"""", @""""""), this.ColBankAccountName.Replace(@"""", @""""""), this.ColBankAccountNumber.Replace(@"""", @""""""), this.ColBSB.Replace(@"""", @""""""), this.ColEntity.Replace(@"""", @""""""), this.ColIBAN.Replace(@"""", @""""""), this.ColSWIFT.Replace(@"""", @""""""), vendBankAccount.RecId, transactions.TransDate, transactions.AmountField));
                              }
 
                             count++;

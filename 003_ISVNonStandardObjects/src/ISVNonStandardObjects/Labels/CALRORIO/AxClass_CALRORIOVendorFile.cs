@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                             this.setColumns();
                             Dynamics.AX.Application.CALRORIOTransactions t1;
                             t1 = Dynamics.AX.Application.CALRORIOTransactions.Find(this.vendTable.AccountNum);
-                            stringBuilder.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode, this.ColABN, this.ColSupplierName, this.ColEmailAddress, this.ColPhoneNumber, this.ColBankAccountName, this.ColBankAccountNumber, this.ColBSB, this.ColEntity, this.ColIBAN, this.ColSWIFT, ((Microsoft.Dynamics.Ax.Xpp.Common)this.vendBankAccount).RecId, t1.TransDate, t1.AmountField));
+                            stringBuilder.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode.Replace(@"""", @""""""), this.ColABN.Replace(@"""", @""""""), this.ColSupplierName.Replace(@"""", @""""""), this.ColEmailAddress.Replace(@"""", @""""""), this.ColPhoneNumber.Replace(@"""", @""""""), this.ColBankAccountName.Replace(@"""", @""""""), this.ColBankAccountNumber.Replace(@"""", @""""""), this.ColBSB.Replace(@"""", @""""""), this.ColEntity.Replace(@"""", @""""""), this.ColIBAN.Replace(@"""", @""""""), this.ColSWIFT.Replace(@"""", @""""""), ((Microsoft.Dynamics.Ax.Xpp.Common)this.vendBankAccount).RecId, t1.TransDate, t1.AmountField));
                         }
                         finally
                         {
