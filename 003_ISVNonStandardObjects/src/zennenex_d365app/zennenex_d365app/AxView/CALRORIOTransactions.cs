@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 {
                     return CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountOverride();
                 }
-                return CALRORIOTransactions.CALRORIOTransactionsStatic();
+                return CALRORIOTransactions.AmountInstance();
             }
             else
             {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
-        public static string CALRORIOTransactionsStatic()
+        public static string AmountInstance()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _event = null;
             bool entered = false;
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                     _event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(result);
                     CALRORIOTransactions.VendTablePostHandler(_event);
-                    Microsoft.Dynamics.Ax.Xpp.Common returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_event.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_event.getReturnValue());
                     if (returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         result = (Dynamics.AX.Application.VendTable) returned.GetMapTable();
@@ -368,8 +368,7 @@ namespace Dynamics.AX.Application
                     _calrorioTransactions.selectForUpdate(_forupdate);
                     _calrorioTransactions.Find(_calrorioTransactions.__tablehandle());
                     _calrorioTransactions.FirstOnly();
-                    CALRORIOTransactions whereRecord = _calrorioTransactions;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(whereRecord, CALRORIOTransactions.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_VendAccount), 18), _calrorioTransactions);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_calrorioTransactions, CALRORIOTransactions.__k_AccountNum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_VendAccount), 18), _calrorioTransactions);
                     _calrorioTransactions.EndFind();
                 }
                 result = _calrorioTransactions;
@@ -380,7 +379,7 @@ namespace Dynamics.AX.Application
                     _event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(result);
                     CALRORIOTransactions.FindPostHandler(_event);
-                    Microsoft.Dynamics.Ax.Xpp.Common returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_event.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Microsoft.Dynamics.Ax.Xpp.Common returned = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_event.getReturnValue());
                     if (returned != null && returned.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         result = (CALRORIOTransactions) returned.GetMapTable();
@@ -424,25 +423,25 @@ namespace Dynamics.AX.Application
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> GetAmountChainMarker()
         {
-            return (System.Collections.Generic.Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long) typeof(CALRORIOTransactions).TypeHandle.Value, 1));
+            return (System.Collections.Generic.Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(CALRORIOTransactions).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void SetAmountChainMarker(System.Collections.Generic.Stack<int> _stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long) typeof(CALRORIOTransactions).TypeHandle.Value, 1), _stack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(CALRORIOTransactions).TypeHandle.Value, 1), _stack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> GetFindChainMarker()
         {
-            return (System.Collections.Generic.Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long) typeof(CALRORIOTransactions).TypeHandle.Value, 2));
+            return (System.Collections.Generic.Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(CALRORIOTransactions).TypeHandle.Value, 2));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void SetFindChainMarker(System.Collections.Generic.Stack<int> _stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long) typeof(CALRORIOTransactions).TypeHandle.Value, 2), _stack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(CALRORIOTransactions).TypeHandle.Value, 2), _stack);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -469,16 +468,14 @@ namespace Dynamics.AX.Application
             public static string NextAmount(Dynamics.AX.Application.CALRORIOTransactions instance)
             {
                 System.Collections.Generic.Stack<int> marker = Dynamics.AX.Application.CALRORIOTransactions.GetAmountChainMarker();
-                System.Collections.Generic.Stack<int> indexStack = marker;
-                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountList != null) && (indexStack.Count != 0))
+                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountList != null) && (marker.Count != 0))
                 {
                     int i;
-                    if ((i = indexStack.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountList.Count)
+                    if ((i = marker.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountList.Count)
                     {
                         CALRORIOTransactions.AmountDelegate job = Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountList[i];
-                        System.Collections.Generic.Stack<int> jobMarker = indexStack;
-                        jobMarker.Pop();
-                        jobMarker.Push(i + 1);
+                        marker.Pop();
+                        marker.Push(i + 1);
                         return job();
                     }
                 }
@@ -486,18 +483,17 @@ namespace Dynamics.AX.Application
                 {
                     return Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.AmountOverride();
                 }
-                return Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsStatic();
+                return Dynamics.AX.Application.CALRORIOTransactions.AmountInstance();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.VendTable NextVendTable(Dynamics.AX.Application.CALRORIOTransactions instance)
             {
                 System.Collections.Generic.Stack<int> marker = instance.GetChainMarker("VendTable");
-                System.Collections.Generic.Stack<int> indexStack = marker;
-                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList != null) && (indexStack.Count != 0))
+                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList != null) && (marker.Count != 0))
                 {
                     int i;
-                    if ((i = indexStack.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList.Count)
+                    if ((i = marker.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList.Count)
                     {
                         while (i < VendTableTypeList.Count)
                         {
@@ -509,17 +505,15 @@ namespace Dynamics.AX.Application
                         }
                         if (i >= VendTableList.Count)
                         {
-                            indexStack.Pop();
-                            indexStack.Push(i);
+                            marker.Pop();
+                            marker.Push(i);
                         }
                         else
                         {
                             Dynamics.AX.Application.CALRORIOTransactions.VendTableDelegate job = Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.VendTableList[i];
-                            Dynamics.AX.Application.CALRORIOTransactions _instance = instance;
-                            System.Collections.Generic.Stack<int> jobMarker = indexStack;
-                            jobMarker.Pop();
-                            jobMarker.Push(i+1);
-                            return job(_instance);
+                            marker.Pop();
+                            marker.Push(i+1);
+                            return job(instance);
                         }
                     }
                 }
@@ -534,19 +528,15 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.CALRORIOTransactions NextFind(Dynamics.AX.Application.CALRORIOTransactions instance, string _VendAccount, bool _forupdate, bool _useDefault)
             {
                 System.Collections.Generic.Stack<int> marker = Dynamics.AX.Application.CALRORIOTransactions.GetFindChainMarker();
-                System.Collections.Generic.Stack<int> indexStack = marker;
-                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindList != null) && (indexStack.Count != 0))
+                if ((marker != null) && (Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindList != null) && (marker.Count != 0))
                 {
                     int i;
-                    if ((i = indexStack.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindList.Count)
+                    if ((i = marker.Peek()) < Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindList.Count)
                     {
                         CALRORIOTransactions.FindNextDelegate job = Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindList[i];
-                        string _VendAccount_1 = _VendAccount;
-                        bool _forupdate_1 = _forupdate;
-                        System.Collections.Generic.Stack<int> jobMarker = indexStack;
-                        jobMarker.Pop();
-                        jobMarker.Push(i + 1);
-                        return job(_VendAccount_1, _forupdate_1);
+                        marker.Pop();
+                        marker.Push(i + 1);
+                        return job(_VendAccount, _forupdate);
                     }
                 }
                 if ((Dynamics.AX.Application.CALRORIOTransactions.CALRORIOTransactionsCoCHelper.FindOverride != null))
@@ -602,8 +592,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields baseFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return baseFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -611,8 +600,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return extensionFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
