@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/eftsureCSV\AxClass_CALRORIOVendorFile.xpp", @"Dynamics.AX.Application.CALRORIOVendorFile::getFileContents", 53U);
                 System.Text.StringBuilder stringBuilder = null;
-                ((Microsoft.Dynamics.Ax.Xpp.CodeAccessPermission)(new InteropPermission(InteropKind.ClrInterop))).assert();
+                new InteropPermission(InteropKind.ClrInterop).assert();
                 stringBuilder = new System.Text.StringBuilder();
                 stringBuilder.AppendLine(@"Supplier Ref,ABN,Supplier Name,Email,Phone Number,Account Name,Account Number,BSB, Entity, IBAN, SWIFT, RecId, LastTransactionDate, LastTransactionAmount");
                 int records = 0;
@@ -167,10 +167,10 @@ namespace Dynamics.AX.Application
                     if (this.qr.changed(Dynamics.AX.Application.VendBankAccount.__k_VendBankAccountId))
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common vendTableBuffer = this.qr.@get(Dynamics.AX.Application.VendTable.__k_VendTableId);
-                        if ((object)vendTableBuffer == null || vendTableBuffer.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (vendTableBuffer == null || vendTableBuffer.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             this.vendTable = new Dynamics.AX.Application.VendTable();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)this.vendTable).SetNullCursor();
+                            this.vendTable.SetNullCursor();
                         }
                         else
                         {
@@ -178,10 +178,10 @@ namespace Dynamics.AX.Application
                         }
                         
                         Microsoft.Dynamics.Ax.Xpp.Common vendBankAccountBuffer = this.qr.@get(Dynamics.AX.Application.VendBankAccount.__k_VendBankAccountId);
-                        if ((object)vendBankAccountBuffer == null || vendBankAccountBuffer.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (vendBankAccountBuffer == null || vendBankAccountBuffer.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             this.vendBankAccount = new Dynamics.AX.Application.VendBankAccount();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)this.vendBankAccount).SetNullCursor();
+                            this.vendBankAccount.SetNullCursor();
                         }
                         else
                         {
@@ -193,13 +193,13 @@ namespace Dynamics.AX.Application
                             continue;
                         }
                         
-                        System.IDisposable dataContext_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(((Microsoft.Dynamics.Ax.Xpp.Common)this.vendTable).dataAreaId);
+                        System.IDisposable dataContext_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(this.vendTable.dataAreaId);
                         try
                         {
                             this.setColumns();
-                            Dynamics.AX.Application.CALRORIOTransactions t1;
-                            t1 = Dynamics.AX.Application.CALRORIOTransactions.Find(this.vendTable.AccountNum);
-                            stringBuilder.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode.Replace(@"""", @""""""), this.ColABN.Replace(@"""", @""""""), this.ColSupplierName.Replace(@"""", @""""""), this.ColEmailAddress.Replace(@"""", @""""""), this.ColPhoneNumber.Replace(@"""", @""""""), this.ColBankAccountName.Replace(@"""", @""""""), this.ColBankAccountNumber.Replace(@"""", @""""""), this.ColBSB.Replace(@"""", @""""""), this.ColEntity.Replace(@"""", @""""""), this.ColIBAN.Replace(@"""", @""""""), this.ColSWIFT.Replace(@"""", @""""""), ((Microsoft.Dynamics.Ax.Xpp.Common)this.vendBankAccount).RecId, t1.TransDate, t1.AmountField));
+                            Dynamics.AX.Application.CALRORIOTransactions transactions;
+                            transactions = Dynamics.AX.Application.CALRORIOTransactions.Find(this.vendTable.AccountNum);
+                            stringBuilder.AppendLine(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"""%1"",""%2"",""%3"",""%4"",""%5"",""%6"",""%7"",""%8"",""%9"",""%10"",""%11"",""%12"",""%13"",""%14""", this.ColSupplierReferenceCode.Replace(@"""", @""""""), this.ColABN.Replace(@"""", @""""""), this.ColSupplierName.Replace(@"""", @""""""), this.ColEmailAddress.Replace(@"""", @""""""), this.ColPhoneNumber.Replace(@"""", @""""""), this.ColBankAccountName.Replace(@"""", @""""""), this.ColBankAccountNumber.Replace(@"""", @""""""), this.ColBSB.Replace(@"""", @""""""), this.ColEntity.Replace(@"""", @""""""), this.ColIBAN.Replace(@"""", @""""""), this.ColSWIFT.Replace(@"""", @""""""), this.vendBankAccount.RecId, transactions.TransDate, transactions.AmountField));
                         }
                         finally
                         {
@@ -237,13 +237,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/eftsureCSV\AxClass_CALRORIOVendorFile.xpp", @"Dynamics.AX.Application.CALRORIOVendorFile::setColumns", 68U);
                 this.ColSupplierReferenceCode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1|%2%3", this.vendTable.AccountNum, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(this.vendBankAccount.AccountID, 0, 9), 1);
                 this.ColABN = this.vendTable.VATNum;
-                this.ColSupplierName = ((string)(this.vendTable.name()));
-                this.ColEmailAddress = ((string)(this.vendTable.email()));
-                this.ColPhoneNumber = ((string)(this.vendTable.phone()));
+                this.ColSupplierName = this.vendTable.name();
+                this.ColEmailAddress = this.vendTable.email();
+                this.ColPhoneNumber = this.vendTable.phone();
                 this.ColBankAccountName = this.vendBankAccount.Name;
                 this.ColBankAccountNumber = this.vendBankAccount.AccountNum;
                 this.ColBSB = this.vendBankAccount.RegistrationNum;
-                this.ColEntity = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strupr(((Microsoft.Dynamics.Ax.Xpp.Common)this.vendBankAccount).dataAreaId);
+                this.ColEntity = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strupr(this.vendBankAccount.dataAreaId);
                 this.ColIBAN = this.vendBankAccount.BankIBAN;
                 this.ColSWIFT = this.vendBankAccount.SWIFTNo;
             }
@@ -741,25 +741,25 @@ namespace Dynamics.AX.Application
         [System.Runtime.CompilerServices.SpecialName()]
         public static System.Collections.Generic.Stack<int> getDescriptionContinuationRuleStack()
         {
-            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 1))));
+            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 1))));
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
         public static void setDescriptionContinuationRuleStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 1), ((object)(stack)));
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 1), stack);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
         public static System.Collections.Generic.Stack<int> getMainContinuationRuleStack()
         {
-            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 2))));
+            return ((System.Collections.Generic.Stack<int>)(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 2))));
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
         public static void setMainContinuationRuleStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 2), ((object)(stack)));
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(typeof(Dynamics.AX.Application.CALRORIOVendorFile).TypeHandle.Value, 2), stack);
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -835,10 +835,9 @@ namespace Dynamics.AX.Application
                         if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.queryRunList.Count)
                         {
                             CALRORIOVendorFile.queryRunDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.queryRunList[counter];
-                            CALRORIOVendorFile arg0 = instance;
                             stack.Pop();
                             stack.Push(counter + 1);
-                            return nextDelegate(arg0);
+                            return nextDelegate(instance);
                         }
                         
                         stack.Pop();
@@ -873,10 +872,9 @@ namespace Dynamics.AX.Application
                         if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.showQueryValuesList.Count)
                         {
                             CALRORIOVendorFile.showQueryValuesDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.showQueryValuesList[counter];
-                            CALRORIOVendorFile arg0 = instance;
                             stack.Pop();
                             stack.Push(counter + 1);
-                            return nextDelegate(arg0);
+                            return nextDelegate(instance);
                         }
                         
                         stack.Pop();
@@ -911,10 +909,9 @@ namespace Dynamics.AX.Application
                         if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.runList.Count)
                         {
                             CALRORIOVendorFile.runDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.runList[counter];
-                            CALRORIOVendorFile arg0 = instance;
                             stack.Pop();
                             stack.Push(counter + 1);
-                            nextDelegate(arg0);
+                            nextDelegate(instance);
                             return;
                         }
                         
@@ -964,10 +961,9 @@ namespace Dynamics.AX.Application
                     if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.mainList.Count)
                     {
                         CALRORIOVendorFile.mainDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.mainList[counter];
-                        Args _arg0 = arg0;
                         stack.Pop();
                         stack.Push(counter + 1);
-                        nextDelegate(_arg0);
+                        nextDelegate(arg0);
                         return;
                     }
                 }
@@ -1000,10 +996,9 @@ namespace Dynamics.AX.Application
                         if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.canRunInNewSessionList.Count)
                         {
                             CALRORIOVendorFile.canRunInNewSessionDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.canRunInNewSessionList[counter];
-                            CALRORIOVendorFile arg0 = instance;
                             stack.Pop();
                             stack.Push(counter + 1);
-                            return nextDelegate(arg0);
+                            return nextDelegate(instance);
                         }
                         
                         stack.Pop();
@@ -1038,10 +1033,9 @@ namespace Dynamics.AX.Application
                         if (counter < Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.lastValueDataAreaIdList.Count)
                         {
                             CALRORIOVendorFile.lastValueDataAreaIdDelegate nextDelegate = Dynamics.AX.Application.CALRORIOVendorFile.CALRORIOVendorFileCoCHelper.lastValueDataAreaIdList[counter];
-                            CALRORIOVendorFile arg0 = instance;
                             stack.Pop();
                             stack.Push(counter + 1);
-                            return nextDelegate(arg0);
+                            return nextDelegate(instance);
                         }
                         
                         stack.Pop();
