@@ -859,11 +859,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             CALRORIOVendorFile.queryRunDelegate  _current = queryRunList[index];
-                            CALRORIOVendorFile _instance = instance;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            return _current(_instance );
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            return _current(instance );
                         } 
                     }
              
@@ -904,11 +902,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             CALRORIOVendorFile.showQueryValuesDelegate  _current = showQueryValuesList[index];
-                            CALRORIOVendorFile _instance = instance;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            return _current(_instance );
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            return _current(instance );
                         } 
                     }
              
@@ -949,11 +945,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             CALRORIOVendorFile.runDelegate  _current = runList[index];
-                            CALRORIOVendorFile _instance = instance;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            _current(_instance );
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            _current(instance );
                             return;
                         } 
                     }
@@ -982,9 +976,8 @@ namespace Dynamics.AX.Application
                         if ((index = callstack.Peek()) < DescriptionList.Count)
 	                    {
                             CALRORIOVendorFile.DescriptionDelegate  _current = DescriptionList[index];
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
+                            callstack.Pop();
+                            callstack.Push(index + 1);
                             return _current();
 	                    }
                     }
@@ -1011,11 +1004,9 @@ namespace Dynamics.AX.Application
                         if ((index = callstack.Peek()) < mainList.Count)
 	                    {
                             CALRORIOVendorFile.mainDelegate  _current = mainList[index];
-                            Args _arg0=arg0;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            _current(_arg0);
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            _current(arg0);
                             return;
 	                    }
                     }
@@ -1059,11 +1050,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             CALRORIOVendorFile.canRunInNewSessionDelegate  _current = canRunInNewSessionList[index];
-                            CALRORIOVendorFile _instance = instance;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            return _current(_instance );
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            return _current(instance );
                         } 
                     }
              
@@ -1104,11 +1093,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             CALRORIOVendorFile.lastValueDataAreaIdDelegate  _current = lastValueDataAreaIdList[index];
-                            CALRORIOVendorFile _instance = instance;
-                            System.Collections.Generic.Stack<System.Int32> _callstack = callstack;
-                            _callstack.Pop();
-                            _callstack.Push(index + 1);
-                            return _current(_instance );
+                            callstack.Pop();
+                            callstack.Push(index + 1);
+                            return _current(instance );
                         } 
                     }
              
